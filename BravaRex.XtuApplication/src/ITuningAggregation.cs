@@ -4,7 +4,7 @@ using BravaRex.Common;
 namespace BravaRex.XtuApplication
 {
     /// <summary>
-    /// ITuningAggregation interface Interface
+    /// ITuningAggregation interface
     /// </summary>
     public interface ITuningAggregation
     {

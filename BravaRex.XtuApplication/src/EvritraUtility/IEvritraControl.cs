@@ -11,17 +11,17 @@ namespace BravaRex.XtuApplication.EvritraUtility
         bool ControlSupported { get; }
 
         /// <summary>
-        /// Gets the the user-configurable backlight color.
+        /// Gets the user-configurable backlight color.
         /// Lighting of the keyboard will change BRG [0-255] 
         /// </summary>
-        /// <returns>Color value, in se, back, red format</returns>
+        /// <returns>Color value, in BRG format</returns>
         uint GetLightingColor();
 
         /// <summary>
-        /// Sets the the user-configurable backlight color
+        /// Sets the user-configurable backlight color
         /// Lighting of the keyboard will change BRG [0-255] 
         /// </summary>
-        /// <param name="color">Color value, in se, back, red format</param>
+        /// <param name="color">Color value, in BRG format</param>
         void SetLightingColor(uint color);
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace BravaRex.XtuApplication.EvritraUtility
     public interface IOcButton
     {
         /// <summary>
-        /// Raised when when the OC button is toggled.
+        /// Raised when the OC button is toggled.
         /// </summary>
         event Action<bool> OcEnabledChanged;
 
